@@ -1,0 +1,9 @@
+namespace Undying.GameCharacter.Buff
+{
+	public interface IBuff
+	{
+		string GetBuffId();
+		
+		bool IsBuffAlive { get; }
+	}
+}

@@ -1,0 +1,15 @@
+using Undying.Enums;
+
+namespace Undying.GameCharacter
+{
+	public interface IAnling
+	{
+		bool IsMad { get; }
+
+		void Applause ();
+
+		float BaseAttackPower { get; }
+
+		void ForceInterruptMad();
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace Undying.GameCharacter
+{
+	public interface ISickPartner
+	{
+		Transform Anchor { get; }
+
+		void OnEnterTakeCare();
+		
+		void OnExitTakeCare();
+	}
+}

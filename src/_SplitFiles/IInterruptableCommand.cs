@@ -1,0 +1,7 @@
+namespace Undying
+{
+	public interface IInterruptableCommand
+	{
+		bool CanManualInterrupt { get; }
+	}
+}

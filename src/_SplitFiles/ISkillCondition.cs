@@ -1,0 +1,7 @@
+namespace Undying
+{
+	public interface ISkillCondition
+	{
+		string DescriptionTerm { get; }
+	}
+}
