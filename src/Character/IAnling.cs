@@ -1,5 +1,3 @@
-using Undying.Enums;
-
 namespace Undying.GameCharacter
 {
 	public interface IAnling

@@ -1,0 +1,6 @@
+namespace Undying.GameCharacter.Attack
+{
+	public interface IAttackDamage
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Undying.GameCharacter
+{
+	public enum AttributeChangeType
+	{
+		Unknown
+	}
+}

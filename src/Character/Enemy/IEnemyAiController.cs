@@ -1,0 +1,6 @@
+namespace Undying.GameCharacter.Enemy
+{
+	public interface IEnemyAiController
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Undying.Resource
+{
+	public enum CraftResult
+	{
+	}
+}

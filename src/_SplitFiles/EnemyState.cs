@@ -1,0 +1,6 @@
+namespace Undying
+{
+	public enum EnemyState
+	{
+	}
+}
