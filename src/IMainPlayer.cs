@@ -17,7 +17,7 @@ namespace Undying
 
 		UniTask RotateAlignAsync(Vector3 direction, CancellationToken token);
 		
-		(CraftResult, string) Craft(GameObject craftPlatformObj, string recipeId, bool costPower, int craftCoun, bool ignoreAbility);
+		(CraftResult, string) Craft(GameObject craftPlatformObj, string recipeId, bool costPower, int craftCount, bool ignoreAbility);
 		
 		void CraftTogether(GameObject craftPlatformObj, string recipeId, bool costPower, int craftCount);
 		
