@@ -1,6 +1,6 @@
 namespace Undying
 {
-	public interface IPartnerAnling : IPartner, Undying.GameCharacter.Player.IPlayer, Undying.GameCharacter.ICharacter, ILife, IDestructible, Undying.GameCharacter.IAnling
+	public interface IPartnerAnling : IPartner, Undying.GameCharacter.IAnling
 	{
 		void CalmDown ();
 	}
